@@ -16,12 +16,12 @@ namespace BradeVel.BaseClasses.EditDriver
 		static readonly ushort[] s_Codes = { 0x80, 0x94, 0x98, 0x99, 0x00, 0x02, 0x04, 0x08, 0x09, 0x0a, 0x0b };
 
 		internal Hashtable m_Default = new Hashtable();
-		Hashtable m_Value = new Hashtable();
+		Hashtable m_Value;
 
 		public DriverAPI(string strDefaultFile)
 		{
 			ReadIni(strDefaultFile, m_Default);
-			ReadIni(strDefaultFile, m_Value);
+			m_Value = (Hashtable)m_Default.Clone();
 		}
 
 		public string this[string strKey]

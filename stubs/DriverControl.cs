@@ -145,17 +145,16 @@ namespace BradeVel.BaseClasses.EditDriver
 		/// <param name="bLoad">true: then loads the page from the store</param>
 		public void SetDefaultValue(bool bLoad)
 		{
-			ArrayList keys = new ArrayList(m_Event.Values);
-			keys.AddRange(m_TitleTbl.Keys);
-			foreach (string key in keys)
+			Hashtable sections = new Hashtable();
+			foreach (string key in m_Event.Values)
 			{
-				string section = key.Substring(0, key.IndexOf(',') + 1);
-				foreach (DictionaryEntry entry in m_api.m_Default)
+				sections[key.Split(',')[0]] = true;
+			}
+			foreach (DictionaryEntry entry in m_api.m_Default)
+			{
+				if (sections.ContainsKey(((string)entry.Key).Split(',')[0]))
 				{
-					if (((string)entry.Key).StartsWith(section))
-					{
-						m_api[(string)entry.Key] = (string)entry.Value;
-					}
+					m_api[(string)entry.Key] = (string)entry.Value;
 				}
 			}
 			if (bLoad)
