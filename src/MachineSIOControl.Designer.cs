@@ -600,7 +600,7 @@ namespace BradeVel.Drivers.MOD_SIOM
             // 
             resources.ApplyResources(this.chBitAccess, "chBitAccess");
             this.chBitAccess.Name = "chBitAccess";
-            this.chBitAccess.Click += new System.EventHandler(this.chSingleBit_Click);
+            this.chBitAccess.Click += new System.EventHandler(this.chBitAccess_Click);
             // 
             // MachineSIOControl
             // 
@@ -706,13 +706,13 @@ namespace BradeVel.Drivers.MOD_SIOM
             //dtxRSC-1453 change: added return type bool
             bool isReadCoilInRange = this.SetReadCoil( bSingleBitCheck, bSave );
             bool isWriteCoilInRange = this.SetWriteCoil( bSingleBitCheck, bSave );
-            bool isReadDI = this.SetReadDI( bSingleBitCheck, bSave );
+            bool isReadDIInRange = this.SetReadDI( bSingleBitCheck, bSave );
             this.SetReadIR( bSave );
             this.SetReadHR( bSave );
             this.SetWriteHR( bSave );
             return isReadCoilInRange &&
                 isWriteCoilInRange &&
-                isReadDI;
+                isReadDIInRange;
         }
         /// <summary>
         /// コイル/ビット(読込)の設定を行う
@@ -722,10 +722,10 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 chang added return type
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて0 < udRdCoil.Text.Lengthだとチェックできない。
-            bool maxReadCoilLessThanMaxLimit = (1 <= udRdCoil.Text.Length && udRdCoil.Text.Length <= 4);
+            bool isTextLengthInRange = (1 <= udRdCoil.Text.Length && udRdCoil.Text.Length <= 4);
             // コイル/ビット(読込)ビット長設定を行う
 
-            if (maxReadCoilLessThanMaxLimit)
+            if (isTextLengthInRange)
             {
                 uint maxReadCoil = uint.Parse(udRdCoil.Text);
                 uint bitWeight = 16;
@@ -791,9 +791,9 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 chang added return type
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて0 < udWtCoil.Text.Lengthだとチェックできない。
-            bool maxWriteCoilLessThanMaxLimit = (1 <= udWtCoil.Text.Length && udWtCoil.Text.Length <= 3);
+            bool isTextLengthInRange = (1 <= udWtCoil.Text.Length && udWtCoil.Text.Length <= 3);
             // コイル/ビット(書込)ビット長設定を行う
-            if (maxWriteCoilLessThanMaxLimit)
+            if (isTextLengthInRange)
             {
                 uint maxWriteCoil = uint.Parse(udWtCoil.Text);
                 uint bitWeight = 16;
@@ -855,9 +855,9 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 change: added return type bool
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて、0 < udRdDI.Text.Lengthだとチェックできない。
-            bool maxReadDiGreaterThanMinLimit = (1 <= udRdDI.Text.Length && udRdDI.Text.Length <= 4);
+            bool isTextLengthInRange = (1 <= udRdDI.Text.Length && udRdDI.Text.Length <= 4);
             // 離散入力ビット(読込)ビット長設定を行う
-            if (maxReadDiGreaterThanMinLimit)
+            if (isTextLengthInRange)
             {
                 uint maxReadDi = uint.Parse(udRdDI.Text);
                 uint bitWeight = 16;
@@ -1224,8 +1224,8 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 change:added udRdCoil.Text.Length == 0
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて、0 < udRdCoil.Text.Lengthだとチェックできない。
-            bool udTextTooLong = (1 <= udRdCoil.Text.Length && udRdCoil.Text.Length <= 4);
-            if (udTextTooLong)
+            bool isTextLengthInRange = (1 <= udRdCoil.Text.Length && udRdCoil.Text.Length <= 4);
+            if (isTextLengthInRange)
             {
                 uint bitWeight = 16;
                 if (this.chBitAccess.Checked)
@@ -1246,8 +1246,8 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 change:added udRdDI.Text.Length == 0
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて、0 < udRdDI.Text.Lengthだとチェックできない。
-            bool udTextTooLong = (1 <= udRdDI.Text.Length && udRdDI.Text.Length <= 4);
-            if (udTextTooLong)
+            bool isTextLengthInRange = (1 <= udRdDI.Text.Length && udRdDI.Text.Length <= 4);
+            if (isTextLengthInRange)
             {
                 uint bitWeight = 16;
                 if (this.chBitAccess.Checked)
@@ -1268,8 +1268,8 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 change:added udRdCoil.Text.Length == 0
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて、0 < udWtCoil.Text.Lengthだとチェックできない。
-            bool udTextLenNotCorrect = (1 <= udWtCoil.Text.Length && udWtCoil.Text.Length <= 3);
-            if (udTextLenNotCorrect)
+            bool isTextLengthInRange = (1 <= udWtCoil.Text.Length && udWtCoil.Text.Length <= 3);
+            if (isTextLengthInRange)
             {
                 uint bitWeight = 16;
                 if (this.chBitAccess.Checked)
@@ -1295,8 +1295,8 @@ namespace BradeVel.Drivers.MOD_SIOM
         {
             //dtxRSC-1453 change:added udRdCoil.Text.Length == 0
             //dtxRSC-721 注意：State = ArgumentCheckingStateにおいて、0 < udRdCoil.Text.Lengthだとチェックできない。
-            bool udTextTooLong = (1 <= udWtCoil.Text.Length && udWtCoil.Text.Length <= 3);
-            if (udTextTooLong)
+            bool isTextLengthInRange = (1 <= udWtCoil.Text.Length && udWtCoil.Text.Length <= 3);
+            if (isTextLengthInRange)
             {
                 //dtxAPD-90 -------->
                 //変更処理が無限ループになる為、判定処理を変更
@@ -1309,11 +1309,11 @@ namespace BradeVel.Drivers.MOD_SIOM
                 if ( p_WtCoil == 17 && p_WtCoil != WtCoil )
                 {
                     uint model = 0;
-                    string bitAccess = ((String)m_api[string.Format("[node],{0}", "model")]).ToString();
-                    string str = ((String)m_api[string.Format("[node],{0}", "BitAcce")]).ToString();
+                    string modelText = ((String)m_api[string.Format("[node],{0}", "model")]).ToString();
+                    string bitAccess = ((String)m_api[string.Format("[node],{0}", "BitAcce")]).ToString();
                     try
                     {
-                        model = uint.Parse(bitAccess);
+                        model = uint.Parse(modelText);
                     }
                     catch
                     {
@@ -1321,7 +1321,7 @@ namespace BradeVel.Drivers.MOD_SIOM
                     }
                     if (bBitChecked == -1)
                     {
-                        if (((model & 0x20) == 0x20) || str == "1")
+                        if (((model & 0x20) == 0x20) || bitAccess == "1")
                         {
                             bBitChecked = 1;
                         }
@@ -1364,7 +1364,7 @@ namespace BradeVel.Drivers.MOD_SIOM
             }
         }
 
-        private void chSingleBit_Click( object sender, EventArgs e )
+        private void chBitAccess_Click( object sender, EventArgs e )
         {
             try
             {
