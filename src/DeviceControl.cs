@@ -249,8 +249,7 @@ namespace BradeVel.Drivers.MOD_SIOM
 
 		private void ComboDeviceType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			object obj = m_api["dev,model"];
-			ushort usModel = Convert.ToUInt16(obj);
+			ushort usModel = Convert.ToUInt16(m_api["dev,model"]);
 			// Only the SoMachine syntax normalises the type text; other models leave the entered
 			// text as typed.
 			if ((usModel & 0x0040) != 0)

@@ -972,16 +972,8 @@ namespace BradeVel.Drivers.MOD_SIOM
         /// <param name="uiValue">取得データ</param>
         private void DispWarningMsg(object sender, uint uiValue )
         {
-            uint uiTemp;
             String strMsg;
 
-            String strName = this.GetType().Namespace + ".String";
-            System.Resources.ResourceManager resMan = new System.Resources.ResourceManager(strName, System.Reflection.Assembly.GetExecutingAssembly());
-            uiTemp = uiValue - (uiValue % 16);
-            if (uiTemp == 0)
-            {
-                uiTemp = 1;
-            }
             strMsg = m_rmString.GetString("MsgRange1");
             MessageBox.Show(this, strMsg,
             m_rmString.GetString("TitleRange"),
