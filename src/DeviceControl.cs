@@ -90,12 +90,12 @@ namespace BradeVel.Drivers.MOD_SIOM
 					if (SyntaxMode == eSYNTAXMODE.eSYNTAX_ADDRMODE)
 					{
 						cmbBox.Items.Add("4");
-						m_Tbl[(int)0]	= "4";
+						m_Tbl[0]	= "4";
 					}
 					else
 					{
 						cmbBox.Items.Add("%MW");
-						m_Tbl[(int)0]	= "%MW";
+						m_Tbl[0]	= "%MW";
 					}
 					break;
 
@@ -110,18 +110,18 @@ namespace BradeVel.Drivers.MOD_SIOM
 							cmbBox.Items.Add("0");
 							// Several type codes can map to the same combo text, so the table maps
 							// codes to text and not the other way round.
-							m_Tbl[(int)0x0080]	= "0";
-							m_Tbl[(int)0x0090]	= "0";
+							m_Tbl[0x0080]	= "0";
+							m_Tbl[0x0090]	= "0";
 
 							cmbBox.Items.Add("1");
-							m_Tbl[(int)0x0081]	= "1";
-							m_Tbl[(int)0x0091]	= "1";
+							m_Tbl[0x0081]	= "1";
+							m_Tbl[0x0091]	= "1";
 
 							cmbBox.Items.Add("3");
-							m_Tbl[(int)0x0001]	= "3";
+							m_Tbl[0x0001]	= "3";
 
 							cmbBox.Items.Add("4");
-							m_Tbl[(int)0x0000]	= "4";
+							m_Tbl[0x0000]	= "4";
 						}
 					}
 					else
@@ -130,38 +130,38 @@ namespace BradeVel.Drivers.MOD_SIOM
 						SetSeparator(".");
 						{
 							cmbBox.Items.Add("%M");
-							m_Tbl[(int)0x0080]	= "%M";
-							m_Tbl[(int)0x0090]	= "%M";
+							m_Tbl[0x0080]	= "%M";
+							m_Tbl[0x0090]	= "%M";
 
 							cmbBox.Items.Add("%S");
-							m_Tbl[(int)0x0094]	= "%S";
+							m_Tbl[0x0094]	= "%S";
 
 							cmbBox.Items.Add("%I");
-							m_Tbl[(int)0x0098]	= "%I";
+							m_Tbl[0x0098]	= "%I";
 
 							cmbBox.Items.Add("%Q");
-							m_Tbl[(int)0x0099]	= "%Q";
+							m_Tbl[0x0099]	= "%Q";
 
 							cmbBox.Items.Add("%MW");
-							m_Tbl[(int)0x0000]	= "%MW";
+							m_Tbl[0x0000]	= "%MW";
 
 							cmbBox.Items.Add("%KW");
-							m_Tbl[(int)0x0002]	= "%KW";
+							m_Tbl[0x0002]	= "%KW";
 
 							cmbBox.Items.Add("%SW");
-							m_Tbl[(int)0x0004]	= "%SW";
+							m_Tbl[0x0004]	= "%SW";
 
 							cmbBox.Items.Add("%IW");
-							m_Tbl[(int)0x0008]	= "%IW";
+							m_Tbl[0x0008]	= "%IW";
 
 							cmbBox.Items.Add("%QW");
-							m_Tbl[(int)0x0009]	= "%QW";
+							m_Tbl[0x0009]	= "%QW";
 
 							cmbBox.Items.Add("%IWS");
-							m_Tbl[(int)0x000a]	= "%IWS";
+							m_Tbl[0x000a]	= "%IWS";
 
 							cmbBox.Items.Add("%QWS");
-							m_Tbl[(int)0x000b]	= "%QWS";
+							m_Tbl[0x000b]	= "%QWS";
 						}
 					}
 					else
@@ -169,11 +169,11 @@ namespace BradeVel.Drivers.MOD_SIOM
 						SetSeparator(":X");
 						{
 							cmbBox.Items.Add("%M");
-							m_Tbl[(int)0x0080]	= "%M";
-							m_Tbl[(int)0x0090]	= "%M";
+							m_Tbl[0x0080]	= "%M";
+							m_Tbl[0x0090]	= "%M";
 
 							cmbBox.Items.Add("%MW");
-							m_Tbl[(int)0x0000]	= "%MW";
+							m_Tbl[0x0000]	= "%MW";
 						}
 
 					}
@@ -185,16 +185,16 @@ namespace BradeVel.Drivers.MOD_SIOM
 					if (SyntaxMode == eSYNTAXMODE.eSYNTAX_ADDRMODE)
 					{
 						cmbBox.Items.Add("0");
-						m_Tbl[(int)0x0080]	= "0";
+						m_Tbl[0x0080]	= "0";
 
 						cmbBox.Items.Add("1");
-						m_Tbl[(int)0x0081]	= "1";
+						m_Tbl[0x0081]	= "1";
 
 						cmbBox.Items.Add("3");
-						m_Tbl[(int)0x0001]	= "3";
+						m_Tbl[0x0001]	= "3";
 
 						cmbBox.Items.Add("4");
-						m_Tbl[(int)0x0000]	= "4";
+						m_Tbl[0x0000]	= "4";
 					}
 					else
 					if (SyntaxMode == eSYNTAXMODE.eSYNTAX_SOMACHINE)
@@ -202,33 +202,33 @@ namespace BradeVel.Drivers.MOD_SIOM
 						SetSeparator(".");
 
 						cmbBox.Items.Add("%MW");
-						m_Tbl[(int)0x0000]	= "%MW";
+						m_Tbl[0x0000]	= "%MW";
 
 						cmbBox.Items.Add("%KW");
-						m_Tbl[(int)0x0002]	= "%KW";
+						m_Tbl[0x0002]	= "%KW";
 
 						cmbBox.Items.Add("%SW");
-						m_Tbl[(int)0x0004]	= "%SW";
+						m_Tbl[0x0004]	= "%SW";
 
 						cmbBox.Items.Add("%IW");
-						m_Tbl[(int)0x0008]	= "%IW";
+						m_Tbl[0x0008]	= "%IW";
 
 						cmbBox.Items.Add("%QW");
-						m_Tbl[(int)0x0009]	= "%QW";
+						m_Tbl[0x0009]	= "%QW";
 
 						cmbBox.Items.Add("%IWS");
-						m_Tbl[(int)0x000a]	= "%IWS";
+						m_Tbl[0x000a]	= "%IWS";
 
 						cmbBox.Items.Add("%QWS");
-						m_Tbl[(int)0x000b]	= "%QWS";
+						m_Tbl[0x000b]	= "%QWS";
 					}
 					else
 					{
 						cmbBox.Items.Add("%M");
-						m_Tbl[(int)0x0080]	= "%M";
+						m_Tbl[0x0080]	= "%M";
 
 						cmbBox.Items.Add("%MW");
-						m_Tbl[(int)0x0000]	= "%MW";
+						m_Tbl[0x0000]	= "%MW";
 					}
 				}
 				break;
@@ -280,7 +280,7 @@ namespace BradeVel.Drivers.MOD_SIOM
 					m_api.DeviceItemToString(usModel, DevUnit, out strItem, bBitDevice);
 					// The type code is little-endian in bytes 2 and 3. For example, bytes 0x80,
 					// 0x00 give 0x0080, which maps to "%M".
-					ushort usType = (ushort)DevUnit[2];
+					ushort usType = DevUnit[2];
 					usType |= (ushort)(DevUnit[3] << 8);
 					string strTypeText = (string)m_Tbl[(int)usType];
 					// Codes missing from the table leave the combo and the address box untouched.

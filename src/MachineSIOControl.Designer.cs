@@ -677,7 +677,7 @@ namespace BradeVel.Drivers.MOD_SIOM
             }
             #endregion
 
-            return (bConfirm) ? ((uint)0) : ((uint)0xFFFFFFFF);
+            return bConfirm ? 0 : 0xFFFFFFFF;
         }
         #endregion
         #region Dependent Methods
